@@ -3,16 +3,12 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Il2CppSystem.Collections;
-using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
 using Microsoft.Win32.SafeHandles;
-using UnityEngine;
 
 namespace Unity.Microsoft.GDK;
 

@@ -1,0 +1,8 @@
+namespace Unity.Microsoft.GDK;
+
+public enum ST_DeviceFamily
+{
+    XboxOne,
+    Scarlett,
+    PC
+}

@@ -1,0 +1,7 @@
+namespace Unity.Microsoft.GDK;
+
+public enum ST_ExecutableArchitecture
+{
+    x64,
+    arm64
+}

@@ -1,0 +1,9 @@
+namespace Unity.Microsoft.GDK;
+
+public enum ST_KnownDependency
+{
+    DX11,
+    VC11,
+    VC12,
+    VC14
+}
