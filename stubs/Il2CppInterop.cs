@@ -8,9 +8,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class CallerCountAttribute : Attribute
     {
-        public CallerCountAttribute(int count) => Count = count;
-
-        public int Count { get; }
+        public CallerCountAttribute(int count) { }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
