@@ -1,7 +1,6 @@
 // Replacement for the members of the Il2CppInterop packages (Common and Runtime) that the proxies in src/ call:
 // those packages are not served here. The il2cpp_* calls go to the stand-in for the game's runtime, GameRuntime.cs.
 using System;
-using System.Runtime.InteropServices;
 
 namespace Il2CppInterop.Common.Attributes
 {
