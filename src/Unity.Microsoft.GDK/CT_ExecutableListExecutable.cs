@@ -106,7 +106,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -117,7 +117,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
             nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             *(nint*)intPtr = ptr;
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -128,7 +128,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetDeviceFamily_Public_get_ST_DeviceFamily_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetDeviceFamily_Public_get_ST_DeviceFamily_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ST_DeviceFamily*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -140,7 +140,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetDeviceFamilySpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetDeviceFamilySpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -152,7 +152,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Architecture_Public_get_ST_ExecutableArchitecture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Architecture_Public_get_ST_ExecutableArchitecture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ST_ExecutableArchitecture*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -164,7 +164,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArchitectureSpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArchitectureSpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -176,7 +176,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -187,7 +187,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
             nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             *(nint*)intPtr = ptr;
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -198,7 +198,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDevOnly_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDevOnly_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -210,7 +210,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDevOnlySpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDevOnlySpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -222,7 +222,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideDisplayName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideDisplayName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -233,7 +233,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
             nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             *(nint*)intPtr = ptr;
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideDisplayName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideDisplayName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -244,7 +244,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideLogo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideLogo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -255,7 +255,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
             nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             *(nint*)intPtr = ptr;
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideLogo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideLogo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -266,7 +266,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSquare480x480Logo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSquare480x480Logo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -277,7 +277,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
             nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             *(nint*)intPtr = ptr;
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSquare480x480Logo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSquare480x480Logo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -288,7 +288,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSquare44x44Logo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSquare44x44Logo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -299,7 +299,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
             nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             *(nint*)intPtr = ptr;
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSquare44x44Logo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSquare44x44Logo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -310,7 +310,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSplashScreenImage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSplashScreenImage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -321,7 +321,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
             nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             *(nint*)intPtr = ptr;
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSplashScreenImage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSplashScreenImage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -332,7 +332,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Alias_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Alias_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -343,7 +343,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
             nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             *(nint*)intPtr = ptr;
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Alias_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Alias_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -357,7 +357,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         nint ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         *(nint*)intPtr = ptr;
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -370,7 +370,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         nint ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         *(nint*)intPtr = ptr;
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -382,7 +382,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         nint ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
         *(nint*)intPtr = ptr;
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -392,7 +392,7 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CT_ExecutableListExecutable>.NativeClassPtr))
     {
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
