@@ -106,18 +106,17 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173413, XrefRangeEnd = 1173417, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            nint* intPtr = stackalloc nint[1];
-            nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(nint*)intPtr = ptr;
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -128,9 +127,9 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetDeviceFamily_Public_get_ST_DeviceFamily_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetDeviceFamily_Public_get_ST_DeviceFamily_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(ST_DeviceFamily*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(ST_DeviceFamily*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -140,9 +139,9 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetDeviceFamilySpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetDeviceFamilySpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -152,9 +151,9 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Architecture_Public_get_ST_ExecutableArchitecture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Architecture_Public_get_ST_ExecutableArchitecture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(ST_ExecutableArchitecture*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(ST_ExecutableArchitecture*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -164,9 +163,9 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArchitectureSpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArchitectureSpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -176,18 +175,17 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173429, XrefRangeEnd = 1173433, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            nint* intPtr = stackalloc nint[1];
-            nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(nint*)intPtr = ptr;
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -198,9 +196,9 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDevOnly_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDevOnly_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -210,9 +208,9 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDevOnlySpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDevOnlySpecified_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -222,18 +220,17 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideDisplayName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideDisplayName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173439, XrefRangeEnd = 1173443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            nint* intPtr = stackalloc nint[1];
-            nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(nint*)intPtr = ptr;
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideDisplayName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideDisplayName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -244,18 +241,17 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideLogo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideLogo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173443, XrefRangeEnd = 1173447, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            nint* intPtr = stackalloc nint[1];
-            nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(nint*)intPtr = ptr;
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideLogo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideLogo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -266,18 +262,17 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSquare480x480Logo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSquare480x480Logo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173447, XrefRangeEnd = 1173451, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            nint* intPtr = stackalloc nint[1];
-            nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(nint*)intPtr = ptr;
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSquare480x480Logo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSquare480x480Logo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -288,18 +283,17 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSquare44x44Logo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSquare44x44Logo_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173451, XrefRangeEnd = 1173455, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            nint* intPtr = stackalloc nint[1];
-            nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(nint*)intPtr = ptr;
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSquare44x44Logo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSquare44x44Logo_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -310,18 +304,17 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSplashScreenImage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideSplashScreenImage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173455, XrefRangeEnd = 1173459, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            nint* intPtr = stackalloc nint[1];
-            nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(nint*)intPtr = ptr;
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSplashScreenImage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideSplashScreenImage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -332,18 +325,17 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
         get
         {
             nint exc = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Alias_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Alias_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173459, XrefRangeEnd = 1173463, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            nint* intPtr = stackalloc nint[1];
-            nint ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(nint*)intPtr = ptr;
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Alias_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Alias_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -353,11 +345,10 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173463, XrefRangeEnd = 1173467, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void add_PropertyChanged(global::Il2CppSystem.ComponentModel.PropertyChangedEventHandler value)
     {
-        nint* intPtr = stackalloc nint[1];
-        nint ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        *(nint*)intPtr = ptr;
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -366,11 +357,10 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173467, XrefRangeEnd = 1173471, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void remove_PropertyChanged(global::Il2CppSystem.ComponentModel.PropertyChangedEventHandler value)
     {
-        nint* intPtr = stackalloc nint[1];
-        nint ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        *(nint*)intPtr = ptr;
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -378,11 +368,10 @@ public class CT_ExecutableListExecutable : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1173475, RefRangeEnd = 1173489, XrefRangeStart = 1173471, XrefRangeEnd = 1173475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RaisePropertyChanged(string propertyName)
     {
-        nint* intPtr = stackalloc nint[1];
-        nint ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-        *(nint*)intPtr = ptr;
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(propertyName);
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

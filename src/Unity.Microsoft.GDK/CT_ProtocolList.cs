@@ -27,15 +27,13 @@ namespace Unity.Microsoft.GDK {
             get {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exceptionPtr = default(nint);
-                nint* arguments = null;
-                nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_get_Protocol_Public_get_Il2CppReferenceArray_1_CT_Protocol_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
+                nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_get_Protocol_Public_get_Il2CppReferenceArray_1_CT_Protocol_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                nint objectPtr = resultPtr;
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CT_Protocol> result;
                 if (resultPtr == (nint)0) {
                     result = null;
                 } else {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CT_Protocol>>(objectPtr);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CT_Protocol>>(resultPtr);
                 }
                 return result;
             }
@@ -46,7 +44,7 @@ namespace Unity.Microsoft.GDK {
                 nint exceptionPtr = default(nint);
                 nint* arguments = stackalloc nint[1];
                 *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_set_Protocol_Public_set_Void_Il2CppReferenceArray_1_CT_Protocol_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_set_Protocol_Public_set_Void_Il2CppReferenceArray_1_CT_Protocol_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -58,7 +56,7 @@ namespace Unity.Microsoft.GDK {
             nint exceptionPtr = default(nint);
             nint* arguments = stackalloc nint[1];
             *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -69,7 +67,7 @@ namespace Unity.Microsoft.GDK {
             nint exceptionPtr = default(nint);
             nint* arguments = stackalloc nint[1];
             *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -79,15 +77,14 @@ namespace Unity.Microsoft.GDK {
             nint exceptionPtr = default(nint);
             nint* arguments = stackalloc nint[1];
             *arguments = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(propertyName);
-            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(2649)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 195, RefRangeEnd = 2844, XrefRangeStart = 195, XrefRangeEnd = 2844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CT_ProtocolList() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CT_ProtocolList>.NativeClassPtr)) {
             nint exceptionPtr = default(nint);
-            nint* arguments = null;
-            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CT_ProtocolList.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         public CT_ProtocolList(nint pointer) : base(pointer) {
