@@ -101,9 +101,6 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) =>
             GameRuntime.Invoke(method, obj, param, ref exc);
 
-        public static IntPtr il2cpp_runtime_invoke(IntPtr method, void* obj, void** param, ref IntPtr exc) =>
-            GameRuntime.Invoke(method, (IntPtr)obj, param, ref exc);
-
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => GameRuntime.Unbox(obj);
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>

@@ -39,10 +39,7 @@ namespace Unity.Microsoft.GDK
         public unsafe CT_DesktopRegistrationMainPackageDependency() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CT_DesktopRegistrationMainPackageDependency>.NativeClassPtr))
         {
             global::System.IntPtr intPtr = default;
-            global::System.IntPtr* intPtr2 = null;
-            global::System.IntPtr intPtr3 = NativeMethodInfoPtr__ctor_Public_Void_0;
-            System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)obj, (void**)intPtr2, ref intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -67,23 +64,18 @@ namespace Unity.Microsoft.GDK
             get
             {
                 global::System.IntPtr intPtr = default;
-                global::System.IntPtr* intPtr2 = null;
-                global::System.IntPtr intPtr3 = NativeMethodInfoPtr_get_Name_Public_get_String_0;
-                System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)obj, (void**)intPtr2, ref intPtr);
+                global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr4);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173112, XrefRangeEnd = 1173119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
                 global::System.IntPtr intPtr = default;
-                global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[(int)1];
-                *intPtr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                global::System.IntPtr intPtr3 = NativeMethodInfoPtr_set_Name_Public_set_Void_String_0;
-                System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)obj, (void**)intPtr2, ref intPtr);
+                global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+                *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -118,11 +110,9 @@ namespace Unity.Microsoft.GDK
         public unsafe virtual void add_PropertyChanged(Il2CppSystem.ComponentModel.PropertyChangedEventHandler value)
         {
             global::System.IntPtr intPtr = default;
-            global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[(int)1];
-            *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            global::System.IntPtr intPtr3 = NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0;
-            System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)obj, (void**)intPtr2, ref intPtr);
+            global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -132,11 +122,9 @@ namespace Unity.Microsoft.GDK
         public unsafe virtual void remove_PropertyChanged(Il2CppSystem.ComponentModel.PropertyChangedEventHandler value)
         {
             global::System.IntPtr intPtr = default;
-            global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[(int)1];
-            *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            global::System.IntPtr intPtr3 = NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0;
-            System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)obj, (void**)intPtr2, ref intPtr);
+            global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -145,11 +133,9 @@ namespace Unity.Microsoft.GDK
         public unsafe void RaisePropertyChanged(string propertyName)
         {
             global::System.IntPtr intPtr = default;
-            global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[(int)1];
-            *intPtr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(propertyName);
-            global::System.IntPtr intPtr3 = NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0;
-            System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr3, (void*)obj, (void**)intPtr2, ref intPtr);
+            global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(propertyName);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
