@@ -1,5 +1,3 @@
-#pragma warning disable CS0626
-
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -17,9 +15,9 @@ namespace Unity.Microsoft.GDK
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr arg1 = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg1);
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                System.IntPtr exc = default;
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
             [CallerCount(1)]
@@ -27,11 +25,11 @@ namespace Unity.Microsoft.GDK
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr arg1 = default;
+                System.IntPtr exc = default;
                 void** array = stackalloc void*[1];
                 array[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref arg1);
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
         public unsafe string Value
@@ -41,9 +39,9 @@ namespace Unity.Microsoft.GDK
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr arg1 = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg1);
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                System.IntPtr exc = default;
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
             [CallerCount(1)]
@@ -51,11 +49,11 @@ namespace Unity.Microsoft.GDK
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr arg1 = default;
+                System.IntPtr exc = default;
                 void** array = stackalloc void*[1];
                 array[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref arg1);
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
         [CallerCount(0)]
@@ -63,41 +61,41 @@ namespace Unity.Microsoft.GDK
         public unsafe virtual void add_PropertyChanged(Il2CppSystem.ComponentModel.PropertyChangedEventHandler value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr arg1 = default;
+            System.IntPtr exc = default;
             void** array = stackalloc void*[1];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173206, XrefRangeEnd = 1173210, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe virtual void remove_PropertyChanged(Il2CppSystem.ComponentModel.PropertyChangedEventHandler value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr arg1 = default;
+            System.IntPtr exc = default;
             void** array = stackalloc void*[1];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(8)]
         [CachedScanResults(RefRangeStart = 1173214, RefRangeEnd = 1173222, XrefRangeStart = 1173210, XrefRangeEnd = 1173214, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void RaisePropertyChanged(string propertyName)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr arg1 = default;
+            System.IntPtr exc = default;
             void** array = stackalloc void*[1];
             array[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(propertyName);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(2649)]
         [CachedScanResults(RefRangeStart = 195, RefRangeEnd = 2844, XrefRangeStart = 195, XrefRangeEnd = 2844, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe CT_ExtendedAttributeListExtendedAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CT_ExtendedAttributeListExtendedAttribute>.NativeClassPtr))
         {
-            System.IntPtr arg1 = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            System.IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public CT_ExtendedAttributeListExtendedAttribute(IntPtr pointer) : base(pointer)
         {}

@@ -25,8 +25,7 @@ namespace Unity.Microsoft.GDK
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RelativeTo_Public_get_ST_GameSaveNoCodePcRootRelativeLocation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RelativeTo_Public_get_ST_GameSaveNoCodePcRootRelativeLocation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(ST_GameSaveNoCodePcRootRelativeLocation*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -46,8 +45,7 @@ namespace Unity.Microsoft.GDK
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -65,7 +63,7 @@ namespace Unity.Microsoft.GDK
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* value_ = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(value) };
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value_, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value_, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -84,7 +82,7 @@ namespace Unity.Microsoft.GDK
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* value_ = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value_, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PropertyChanged_Public_Virtual_Final_New_add_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value_, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -102,7 +100,7 @@ namespace Unity.Microsoft.GDK
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* value_ = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value_, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PropertyChanged_Public_Virtual_Final_New_rem_Void_PropertyChangedEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value_, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -119,7 +117,7 @@ namespace Unity.Microsoft.GDK
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* propertyName_ = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(propertyName) };
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)propertyName_, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)propertyName_, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -134,8 +132,7 @@ namespace Unity.Microsoft.GDK
         public unsafe CT_SaveGameStorageNoCodePCRoot() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CT_SaveGameStorageNoCodePCRoot>.NativeClassPtr))
         {
             IntPtr exception = default;
-            IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

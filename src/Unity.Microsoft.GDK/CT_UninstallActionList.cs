@@ -9,9 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Unity.Microsoft.GDK;
 
-/// <remarks>
-/// <Tag>Class</Tag>
-/// </remarks>
 [Serializable]
 public class CT_UninstallActionList : Il2CppSystem.Object
 {
@@ -31,10 +28,6 @@ public class CT_UninstallActionList : Il2CppSystem.Object
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    /// <remarks>
-    /// <Tag>Property</Tag>
-    /// <Type>Il2CppReferenceArray&lt;CT_CustomInstallAction&gt;</Type>
-    /// </remarks>
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CT_CustomInstallAction> UninstallAction
     {
         [CallerCount(14)]
@@ -43,8 +36,7 @@ public class CT_UninstallActionList : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UninstallAction_Public_get_Il2CppReferenceArray_1_CT_CustomInstallAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UninstallAction_Public_get_Il2CppReferenceArray_1_CT_CustomInstallAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CT_CustomInstallAction>>(intPtr);
         }
@@ -94,7 +86,7 @@ public class CT_UninstallActionList : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* ptr = stackalloc IntPtr[1];
-         *ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
+        *ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaisePropertyChanged_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -104,8 +96,7 @@ public class CT_UninstallActionList : Il2CppSystem.Object
     public unsafe CT_UninstallActionList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CT_UninstallActionList>.NativeClassPtr))
     {
         IntPtr exc = default;
-        IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -113,10 +104,6 @@ public class CT_UninstallActionList : Il2CppSystem.Object
     {
     }
 
-    /// <remarks>
-    /// <Tag>Field</Tag>
-    /// <Type>Il2CppReferenceArray&lt;CT_CustomInstallAction&gt;</Type>
-    /// </remarks>
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CT_CustomInstallAction> uninstallActionField
     {
         get
@@ -132,10 +119,6 @@ public class CT_UninstallActionList : Il2CppSystem.Object
         }
     }
 
-    /// <remarks>
-    /// <Tag>Field</Tag>
-    /// <Type>PropertyChangedEventHandler</Type>
-    /// </remarks>
     public unsafe Il2CppSystem.ComponentModel.PropertyChangedEventHandler PropertyChanged
     {
         get
