@@ -50,8 +50,7 @@ public class CT_AllowedProductsList : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowedProduct_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173339, XrefRangeEnd = 1173346, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -123,8 +122,8 @@ public class CT_AllowedProductsList : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowedProductField));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowedProductField));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr);
         }
         set
@@ -138,8 +137,8 @@ public class CT_AllowedProductsList : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyChanged));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyChanged));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.ComponentModel.PropertyChangedEventHandler>(intPtr);
         }
         set

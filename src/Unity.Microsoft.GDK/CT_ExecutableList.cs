@@ -36,11 +36,9 @@ public class CT_ExecutableList : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Executable_Public_get_Il2CppReferenceArray_1_CT_ExecutableListExecutable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Executable_Public_get_Il2CppReferenceArray_1_CT_ExecutableListExecutable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr arg = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<CT_ExecutableListExecutable>>(arg);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<CT_ExecutableListExecutable>>(intPtr2);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1173394, XrefRangeEnd = 1173401, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -99,8 +97,7 @@ public class CT_ExecutableList : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CT_ExecutableList>.NativeClassPtr))
 	{
 		IntPtr ex = default(IntPtr);
-		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -37,8 +37,7 @@ namespace Unity.Microsoft.GDK
 				IntPtr exc = default(IntPtr);
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExtendedAttribute_Public_get_Il2CppReferenceArray_1_CT_ExtendedAttributeListExtendedAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr pointer = value;
-				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<CT_ExtendedAttributeListExtendedAttribute>>(pointer);
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<CT_ExtendedAttributeListExtendedAttribute>>(value);
 			}
 			[CallerCount(2)]
 			[CachedScanResults(RefRangeStart = 1173178, RefRangeEnd = 1173180, XrefRangeStart = 1173171, XrefRangeEnd = 1173178, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

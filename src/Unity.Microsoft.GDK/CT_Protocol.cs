@@ -44,8 +44,7 @@ namespace Unity.Microsoft.GDK
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr* param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -70,8 +69,7 @@ namespace Unity.Microsoft.GDK
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr* param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Executable_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Executable_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -129,8 +127,7 @@ namespace Unity.Microsoft.GDK
         public unsafe CT_Protocol() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CT_Protocol>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -143,40 +140,40 @@ namespace Unity.Microsoft.GDK
         {
             get
             {
-                var resultField = IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameField);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)resultField);
+                var fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameField);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr)(fieldPtr.ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameField)), IL2CPP.ManagedStringToIl2Cpp(value));
+                var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)(objectPtr.ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameField)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public unsafe String executableField
         {
             get
             {
-                var resultField = IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_executableField);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)resultField);
+                var fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_executableField);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr)(fieldPtr.ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_executableField)), IL2CPP.ManagedStringToIl2Cpp(value));
+                var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)(objectPtr.ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_executableField)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public unsafe Il2CppSystem.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             get
             {
-                var resultField = IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyChanged);
-                var get_value = *(IntPtr*)resultField;
-                return get_value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.ComponentModel.PropertyChangedEventHandler>(get_value);
+                var fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyChanged);
+                var handlerPtr = *(IntPtr*)fieldAddress;
+                return handlerPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.ComponentModel.PropertyChangedEventHandler>(handlerPtr);
             }
             set
             {
-                var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr)(fieldPtr.ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)(objectPtr.ToInt64() + (Int64)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

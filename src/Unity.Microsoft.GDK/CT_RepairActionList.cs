@@ -115,8 +115,8 @@ namespace Unity.Microsoft.GDK
             }
             set
             {
-                System.IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_repairActionField), IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_repairActionField), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -130,8 +130,8 @@ namespace Unity.Microsoft.GDK
             }
             set
             {
-                System.IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyChanged), IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyChanged), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
